@@ -21,7 +21,7 @@ public class SliderCounterTime : MonoBehaviour
         // Cleared so an earlier use doesn't end the new fill.
         seconChange = false;
         // Restarts the fill from empty on every enable; e.g. 2.5 s in, fillAmount is 0.5.
-        StartCoroutine(Change(5));
+        StartCoroutine(Change(time));
     }
     // Update is called once per frame
     void Update()
