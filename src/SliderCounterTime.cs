@@ -30,11 +30,11 @@ public class SliderCounterTime : MonoBehaviour
     }
     IEnumerator Change(float timeRun)
     {
-        float time = 0;
-        while (time < timeRun)
+        float timer = 0;
+        while (timer < timeRun)
         {
-            time += Time.deltaTime;
-            img.fillAmount = time  / (timeRun);
+            timer += Time.deltaTime;
+            img.fillAmount = timer  / (timeRun);
             yield return new WaitForFixedUpdate(); 
             if (seconChange)
             {
