@@ -34,7 +34,7 @@ public class SliderCounterTime : MonoBehaviour
         while (timer < timeRun)
         {
             timer += Time.deltaTime;
-            img.fillAmount = timer  / (timeRun);
+            img.fillAmount = timer / timeRun;
             yield return new WaitForFixedUpdate(); 
             if (seconChange)
             {
